@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Cloud direction: reverse at the edges or keep flowing the same way.
+/// </summary>
+public enum eCloudFlowBehavior
+{
+	SwitchLeftRight,
+	FlowTheSameWay
+}
