@@ -24,9 +24,8 @@ public class yaratikacma : MonoBehaviour {
 
 		
 
-		// Checks run in ascending order and each later match overwrites the earlier one. Level 2
-		// matches none of them, so it keeps the previous state.
-		if (cek <= 1) {
+		// Checks run in ascending order and each later match overwrites the earlier one.
+		if (cek <= 2) {
 			yaratik1.SetActive(true);
 			yaratik2.SetActive(false);
 			yaratik3.SetActive(false);

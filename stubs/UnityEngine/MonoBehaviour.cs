@@ -1,0 +1,7 @@
+// Stand-in for Unity's engine: the scripts' base class.
+namespace UnityEngine
+{
+	public class MonoBehaviour
+	{
+	}
+}
