@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using System.Security.Cryptography;
-
 /// <summary>
 /// Explicit numbers keep each hit type's integer value fixed if members are reordered.
 /// </summary>
